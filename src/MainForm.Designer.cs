@@ -703,6 +703,7 @@ namespace LCDFontMaker
             this.nud_colortrigger.Name = "nud_colortrigger";
             this.nud_colortrigger.Size = new System.Drawing.Size(40, 20);
             this.nud_colortrigger.TabIndex = 41;
+            this.nud_colortrigger.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
             this.nud_colortrigger.Value = new decimal(new int[] {
             127,
             0,

@@ -66,7 +66,7 @@ namespace LCDFontMaker
                 item.Checked = (item.Text == lang_file_name);
 
             // обновление языка в элеиентах управления
-            ZoomLcdChar.LanguageZoomLcdChar znaki = new ZoomLcdChar.LanguageZoomLcdChar();
+            ZoomLcdChar.LanguageZoomLcdChar znaki = new ZoomLcdChar.LanguageZoomLcdChar { Address = lang.Address };
             zoomlcd.SetLanguage(znaki);
             // обновление основного меню
             itm_file.Text = lang.File;
@@ -82,9 +82,10 @@ namespace LCDFontMaker
             gb_prefsymbol.Text = lang.PrefSymbol;
             cb_user.Text = lang.UserSymbol;
             cb_dub.Text = lang.DublAddr + dub;
-            lb_symbol.Text = lang.UserSymbol;
+            lb_symbol.Text = lang.KeybEqual;
             gb_save.Text = lang.Save;
             lb_name.Text = lang.Name;
+            bt_savetofile.Text = lang.ButtonSave;
             bt_openpdf.Text = lang.OpenFile;
             bt_pageselect.Text = lang.SelectPage;
             // обновление Panel

@@ -134,7 +134,7 @@ namespace LCDFontMaker
 				    text.Close();
 				    // The first file whose Language matches wins. Files are taken in GetFiles
 				    // order, so duplicate names resolve unpredictably.
-				    if(read.Language == lng){return read;}
+				    if(read.Language == lng){FileName = file; return read;}
 					}
 				catch
 					{
