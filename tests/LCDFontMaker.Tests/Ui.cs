@@ -32,10 +32,16 @@ namespace LCDFontMaker.Tests
             Directory.CreateDirectory(dir);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language")))
                 File.Copy(file, Path.Combine(dir, Path.GetFileName(file)), true);
+            LanguageFunction.FileName = string.Empty;
             MainForm form = new MainForm();
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        public static void Click(Control control, int x, int y)
+        {
+            Call(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
         }
 
         // Runs action while the file dialogs it opens are answered with the given paths in turn;
@@ -50,12 +56,15 @@ namespace LCDFontMaker.Tests
                 foreach (string name in new[] { "ofDlg", "sfDlg" })
                 {
                     FileDialog dlg = Get<FileDialog>(form, name);
-                    if (Get<Form>(dlg, "form")?.Visible == true && answers.Count > 0)
+                    if (Get<Form>(dlg, "form")?.Visible != true) continue;
+                    if (answers.Count == 0)
                     {
-                        Get<ComboBox>(dlg, "fileNameComboBox").Text = answers.Dequeue();
-                        Get<Button>(dlg, "openSaveButton").PerformClick();
+                        Get<Button>(dlg, "cancelButton").PerformClick();
                         return;
                     }
+                    Get<ComboBox>(dlg, "fileNameComboBox").Text = answers.Dequeue();
+                    Get<Button>(dlg, "openSaveButton").PerformClick();
+                    return;
                 }
                 foreach (Form f in Application.OpenForms)
                     if (f.Modal && f.Visible && !(f is MainForm) && f.GetType().Name != "DialogForm")
@@ -63,7 +72,7 @@ namespace LCDFontMaker.Tests
                         string text = f.GetType().GetField("msgbox_text", Any)?.GetValue(f) as string;
                         foreach (Control c in f.Controls) text += "|" + c.Text;
                         seen.Add(f.Text + "|" + text);
-                        f.DialogResult = DialogResult.OK;
+                        if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = DialogResult.OK;
                         return;
                     }
             };
