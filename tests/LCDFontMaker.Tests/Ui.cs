@@ -16,7 +16,9 @@ namespace LCDFontMaker.Tests
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, Any).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(field, Any) == null) type = type.BaseType; // private fields of a base
+            return (T)type.GetField(field, Any).GetValue(owner);
         }
 
         public static object Call(object owner, string method, params object[] args)
