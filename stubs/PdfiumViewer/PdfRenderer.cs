@@ -82,7 +82,8 @@ namespace PdfiumViewer
             if (Document != null)
                 foreach (SizeF size in Document.PageSizes)
                 {
-                    double scale = ((_zoomMode == PdfViewerZoomMode.FitWidth) ? ClientSize.Width / size.Width : ClientSize.Height / size.Height) * _zoomFactor;
+                    // по ширине - за вычетом вертикальной полосы прокрутки
+                    double scale = ((_zoomMode == PdfViewerZoomMode.FitWidth) ? (Width - SystemInformation.VerticalScrollBarWidth) / size.Width : ClientSize.Height / size.Height) * _zoomFactor;
                     Rectangle r = new Rectangle(0, y, Math.Max(1, (int)(size.Width * scale)), Math.Max(1, (int)(size.Height * scale)));
                     _pages.Add(r);
                     width = Math.Max(width, r.Width);
