@@ -57,11 +57,12 @@ namespace ZoomLcdChar
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            int step = Step;
             e.Graphics.DrawString(_lang.Address + " 0x" + _address.X.ToString("X") + _address.Y.ToString("X"), Font, Brushes.Black, 1, 4);
             for (int x = 0; x < 5; x++)
                 for (int y = 0; y < 8; y++)
                 {
-                    Rectangle r = new Rectangle(1 + x * Step, CaptionHeight + y * Step, Step - 2, Step - 2);
+                    Rectangle r = new Rectangle(1 + x * step, CaptionHeight + y * step, step - 2, step - 2);
                     e.Graphics.FillRectangle(_dots[x, y] ? Brushes.Black : Brushes.White, r);
                     e.Graphics.DrawRectangle(Pens.Gray, r);
                 }
