@@ -127,8 +127,7 @@ namespace LCDFontMaker
             // определяем файл рисунок или документ
             FileStream rdr = new FileStream(ofDlg.FileName, FileMode.Open, FileAccess.Read);
             var f = new BinaryReader(rdr);
-            // ReadUInt32 throws on files shorter than 4 bytes; this read is outside any try.
-            uint b = f.ReadUInt32();
+            uint b = (rdr.Length < 4) ? 0 : f.ReadUInt32(); // короче 4 байт - не PDF
             rdr.Close();
             f.Close();
             // 0x46445025 is the little-endian value of the ASCII bytes "%PDF" at the file start,
@@ -351,6 +350,7 @@ namespace LCDFontMaker
                 tb_name.Text = _file_font.FontName;
                 tb_comment.Text = _file_font.Comment;
                 rb_file.Checked = true;
+                rb_Select(tabControl, e); // уже выбранный источник тоже обновляем
             }
             else
             {

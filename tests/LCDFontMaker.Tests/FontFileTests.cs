@@ -53,6 +53,18 @@ namespace LCDFontMaker.Tests
                 Assert.Equal(new Point(15, 14), font.Chars[4, 1].DubAddr);
                 Assert.Equal(-1, font.Chars[0, 0].DubAddr.X);
                 Assert.Equal(File.ReadAllBytes(datasheet), font.PdfDatasheet.ToArray());
+                // a second font opened while "из файла" is checked shows at once, selected cell too
+                TableTests.ClickCell(form, 4, 1);
+                string second = TempFile(".lcd");
+                LcdFont other = new LcdFont();
+                other.Chars[4, 1].Dots[0, 0] = true;
+                other.SaveToFile(second);
+                Click(form, "bt_openfile", second);
+                Assert.Same(Ui.Get<LcdFont>(form, "_file_font"), TableTests.Map(form).LcdFont);
+                bool[,] dots = Ui.Get<ZoomLcdChar.zoomLcdChar>(form, "zoomlcd").GetDots();
+                Assert.True(dots[0, 0]);
+                Assert.False(dots[2, 3]);
+                Assert.False(Ui.Get<CheckBox>(form, "cb_user").Checked);
             }
         }
 

@@ -180,6 +180,13 @@ namespace LCDFontMaker.Tests
                 var seen = Ui.Run(form, () => Ui.Get<Button>(form, "bt_openpdf").PerformClick(), path);
                 Assert.Single(seen);
                 Assert.Contains("Не удалось открыть файл.", seen[0]);
+                // an empty file has no "%PDF" signature and is no picture either
+                string empty = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+                File.WriteAllBytes(empty, new byte[0]);
+                seen = Ui.Run(form, () => Ui.Get<Button>(form, "bt_openpdf").PerformClick(), empty);
+                Assert.Single(seen);
+                Assert.Contains("Не удалось открыть файл.", seen[0]);
+                Assert.False(form.IsDisposed);
             }
         }
     }
