@@ -152,7 +152,7 @@ namespace LCDFontMaker
             {
                 // Открывам изображение для распознавания
                 try { _OriginalImage = Image.FromFile(ofDlg.FileName); }
-                catch { MessageBox.Show(lang.Message8, lang.Error); }
+                catch { MessageBox.Show(lang.Message8, lang.Error); return; }
                 if (_OriginalImage == null) return;
                 ocr_picture_load();
                 tabControl.SelectTab(tbp_image);

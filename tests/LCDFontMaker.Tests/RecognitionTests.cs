@@ -177,6 +177,10 @@ namespace LCDFontMaker.Tests
             File.WriteAllText(path, "no PDF here");
             using (MainForm form = Ui.Open())
             {
+                // a good picture first, then the font from a file is being edited
+                Ui.Run(form, () => Ui.Get<Button>(form, "bt_openpdf").PerformClick(), DrawPicture(Color.Black));
+                Ui.Get<TabControl>(form, "tabControl").SelectedIndex = 0;
+                Ui.Get<RadioButton>(form, "rb_file").Checked = true;
                 var seen = Ui.Run(form, () => Ui.Get<Button>(form, "bt_openpdf").PerformClick(), path);
                 Assert.Single(seen);
                 Assert.Contains("Не удалось открыть файл.", seen[0]);
@@ -187,6 +191,8 @@ namespace LCDFontMaker.Tests
                 Assert.Single(seen);
                 Assert.Contains("Не удалось открыть файл.", seen[0]);
                 Assert.False(form.IsDisposed);
+                Assert.True(Ui.Get<RadioButton>(form, "rb_file").Checked);
+                Assert.Equal("", Ui.Get<Label>(form, "tb_fileocr").Text);
             }
         }
     }
