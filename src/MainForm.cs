@@ -138,6 +138,7 @@ namespace LCDFontMaker
                 try
                 {
                     _lcd_document = PdfDocument.Load(this, ofDlg.FileName);
+                    pdf_render.Document?.Dispose(); // прежний документ больше не нужен
                     pdf_render.Load(_lcd_document);
                     pdf_render.ZoomMode = PdfViewerZoomMode.FitWidth;
                     tabControl.SelectTab(tbp_pdf);
@@ -181,6 +182,7 @@ namespace LCDFontMaker
         {
             // блокируем ненужные в данный момент элементы управления - кроме кнопок и main.Picture
             gb_ocrpropery.Enabled = false;
+            ocr_picture.Image?.Dispose(); // прежний рисунок больше не нужен
             ocr_picture.Image = _OriginalImage;
             // Requires _OriginalImage to be set; the zoom handler dereferences it.
             nud_zoomx_ValueChanged(null, null);
@@ -201,6 +203,7 @@ namespace LCDFontMaker
             ocr_picture.Width = (int)((decimal)_OriginalImage.Width / 100 * nud_zoomx.Value);
             ocr_picture.Height = (int)((decimal)_OriginalImage.Height / 100 * nud_zoomy.Value);
             // Paint reads pixels from this scaled copy, not from the original image.
+            _TempImage?.Dispose();
             _TempImage = new Bitmap(_OriginalImage, (int)((decimal)_OriginalImage.Width / 100 * nud_zoomx.Value), (int)((decimal)_OriginalImage.Height / 100 * nud_zoomy.Value));
             ocr_picture.Invalidate(); 
         }
@@ -245,7 +248,7 @@ namespace LCDFontMaker
 
                                 // Blue marks a User glyph, yellow-green a lit dot, red an unlit
                                 // one.
-                                e.Graphics.DrawRectangle(new Pen(_ocr_font.Chars[z, p].User ? Color.Blue : _ocr_font.Chars[z, p].Dots[x, y] ? Color.YellowGreen : Color.Red), dotx, doty, 3, 3); // рисуем что считали
+                                using (Pen pen = new Pen(_ocr_font.Chars[z, p].User ? Color.Blue : _ocr_font.Chars[z, p].Dots[x, y] ? Color.YellowGreen : Color.Red)) e.Graphics.DrawRectangle(pen, dotx, doty, 3, 3); // рисуем что считали
                             }
                         }
                     }
@@ -467,9 +470,10 @@ namespace LCDFontMaker
             {
                 ofDlg.Filter = lang.DialogPdfImageFilter;
                 if (ofDlg.ShowDialog() != DialogResult.OK) return;
+                FileStream rdr = null;
                 try 
                 { 
-                    FileStream rdr = new FileStream(ofDlg.FileName, FileMode.Open, FileAccess.Read);
+                    rdr = new FileStream(ofDlg.FileName, FileMode.Open, FileAccess.Read);
                     byte[] pdf = new byte[rdr.Length];
                     // A single Read may return fewer bytes than requested; the length cast also
                     // limits files to 2 GB.
@@ -480,7 +484,8 @@ namespace LCDFontMaker
                     rdr.Close();
                     lb_datasheet.Text = ofDlg.FileName;
                 }
-                catch { }
+                catch { MessageBox.Show(lang.Message8, lang.Error); }
+                finally { rdr?.Close(); }
             }
             // выгрузка datasheet в файл
             else                                   
@@ -488,15 +493,17 @@ namespace LCDFontMaker
                 sfDlg.Filter = lang.DialogPdfFilter;
                 sfDlg.DefaultExt = "pdf";
                 if (sfDlg.ShowDialog() != DialogResult.OK) return;
+                FileStream wrt = null;
                 try
                 {
 
-                    FileStream wrt = new FileStream(sfDlg.FileName, FileMode.Create, FileAccess.Write);
+                    wrt = new FileStream(sfDlg.FileName, FileMode.Create, FileAccess.Write);
                     byte[] pdf = map_font.LcdFont.PdfDatasheet.ToArray();
                     wrt.Write(pdf, 0, pdf.Length);
                     wrt.Close();
                 }
-                catch { }
+                catch { MessageBox.Show(lang.Message9, lang.Error); }
+                finally { wrt?.Close(); }
             }
 
             map_to_font();

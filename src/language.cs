@@ -130,8 +130,9 @@ namespace LCDFontMaker
 				    TextReader text = new StreamReader(file);
 				    // DTDs are rejected and no external resources are resolved, so each language
 				    // file must be a plain XML document.
-				    LanguageFontMaker read = formatter.Deserialize(XmlReader.Create(text, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null })) as LanguageFontMaker;
-				    text.Close();
+				    LanguageFontMaker read;
+				    try { read = formatter.Deserialize(XmlReader.Create(text, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null })) as LanguageFontMaker; }
+				    finally { text.Close(); }
 				    // The first file whose Language matches wins. Files are taken in GetFiles
 				    // order, so duplicate names resolve unpredictably.
 				    if(read.Language == lng){FileName = file; return read;}
@@ -160,8 +161,9 @@ namespace LCDFontMaker
 					{
 				    XmlSerializer formatter = new XmlSerializer(typeof(LanguageFontMaker));
 				    TextReader text = new StreamReader(file);
-				    LanguageFontMaker read = formatter.Deserialize(XmlReader.Create(text, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null })) as LanguageFontMaker;
-				    text.Close();
+				    LanguageFontMaker read;
+				    try { read = formatter.Deserialize(XmlReader.Create(text, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null })) as LanguageFontMaker; }
+				    finally { text.Close(); }
 					// Files with an empty or absent Language are left out of the list.
 					if(read.Language != null && read.Language != string.Empty)
 						{
