@@ -248,7 +248,7 @@ namespace LCDFontMaker
 
                                 // Blue marks a User glyph, yellow-green a lit dot, red an unlit
                                 // one.
-                                using (Pen pen = new Pen(_ocr_font.Chars[z, p].User ? Color.Blue : _ocr_font.Chars[z, p].Dots[x, y] ? Color.YellowGreen : Color.Red)) e.Graphics.DrawRectangle(pen, dotx, doty, 3, 3); // рисуем что считали
+                                e.Graphics.DrawRectangle(_ocr_font.Chars[z, p].User ? Pens.Blue : _ocr_font.Chars[z, p].Dots[x, y] ? Pens.YellowGreen : Pens.Red, dotx, doty, 3, 3); // рисуем что считали
                             }
                         }
                     }
