@@ -220,19 +220,19 @@ namespace LCDFontMaker
                 // Horizontal origin of glyph column z: each glyph spans 5 dots of pitch (dotstepx
                 // + 3) plus a gap of dotcharx/6. Example: dotstepx 1, dotcharx 12 gives z * (5*4 +
                 // 2) = 22 px per column, so column 3 starts at 66.
-                int d = (int)Math.Round(z * (5 * (dotstepx.Value + 3) + dotcharx.Value / 6.0M)); // смещение координаты х знака
+                int offsetx = (int)Math.Round(z * (5 * (dotstepx.Value + 3) + dotcharx.Value / 6.0M)); // смещение координаты х знака
                 for (int p = 0; p < 16; p++) // аналогично для у
                 {
                     // Same as the column offset but for 8 rows of dots; with dotstepy 1 and
                     // dotchary 12, row p starts at p * (8*4 + 2) = 34 px.
-                    int e5 = (int)Math.Round(p * (8 * (dotstepy.Value + 3) + dotchary.Value / 6.0M));
+                    int offsety = (int)Math.Round(p * (8 * (dotstepy.Value + 3) + dotchary.Value / 6.0M));
 
                     for (int x = 0; x < 5; x++) // обрабатывает 5х8 точек
                     {
                         for (int y = 0; y < 8; y++)
                         {
-                            int dotx = (int)((d + _dot.X) + dotdx.Value + x * (dotstepx.Value + 3));
-                            int doty = (int)((e5 + _dot.Y) + dotdy.Value + y * (dotstepy.Value + 3));
+                            int dotx = (int)((offsetx + _dot.X) + dotdx.Value + x * (dotstepx.Value + 3));
+                            int doty = (int)((offsety + _dot.Y) + dotdy.Value + y * (dotstepy.Value + 3));
 
                             // The pixel is sampled at (dotx + 2, doty + 2), the centre of the 3x3
                             // marker, so the bound keeps a 4 px margin inside the scaled bitmap.
