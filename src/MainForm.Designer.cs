@@ -703,7 +703,7 @@ namespace LCDFontMaker
             this.nud_colortrigger.Name = "nud_colortrigger";
             this.nud_colortrigger.Size = new System.Drawing.Size(40, 20);
             this.nud_colortrigger.TabIndex = 41;
-            this.nud_colortrigger.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.nud_colortrigger.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             this.nud_colortrigger.Value = new decimal(new int[] {
             127,
             0,
@@ -796,7 +796,7 @@ namespace LCDFontMaker
             0,
             0,
             0});
-            this.dotchary.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotchary.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // dotcharx
             // 
@@ -819,7 +819,7 @@ namespace LCDFontMaker
             0,
             0,
             0});
-            this.dotcharx.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotcharx.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // lb_doddot
             // 
@@ -862,7 +862,7 @@ namespace LCDFontMaker
             0,
             0,
             0});
-            this.dotstepy.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotstepy.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // dotstepx
             // 
@@ -885,7 +885,7 @@ namespace LCDFontMaker
             0,
             0,
             0});
-            this.dotstepx.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotstepx.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // dotdy
             // 
@@ -898,7 +898,7 @@ namespace LCDFontMaker
             this.dotdy.Name = "dotdy";
             this.dotdy.Size = new System.Drawing.Size(40, 20);
             this.dotdy.TabIndex = 11;
-            this.dotdy.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotdy.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // dotdx
             // 
@@ -911,7 +911,7 @@ namespace LCDFontMaker
             this.dotdx.Name = "dotdx";
             this.dotdx.Size = new System.Drawing.Size(40, 20);
             this.dotdx.TabIndex = 10;
-            this.dotdx.ValueChanged += new System.EventHandler(this.dotY_SelectedIndexChanged);
+            this.dotdx.ValueChanged += new System.EventHandler(this.dot_ValueChanged);
             // 
             // lb_X
             // 

@@ -310,7 +310,7 @@ namespace LCDFontMaker
             }
         }
 
-        private void dotY_SelectedIndexChanged(object sender, EventArgs e)
+        private void dot_ValueChanged(object sender, EventArgs e)
         {
             ocr_picture.Invalidate();
         }
