@@ -66,8 +66,7 @@ namespace LCDFontMaker
                 item.Checked = (item.Text == lang_file_name);
 
             // обновление языка в элеиентах управления
-            ZoomLcdChar.LanguageZoomLcdChar znaki = new ZoomLcdChar.LanguageZoomLcdChar { Address = lang.Address };
-            zoomlcd.SetLanguage(znaki);
+            zoomlcd.SetLanguage(new ZoomLcdChar.LanguageZoomLcdChar { Address = lang.Address });
             // обновление основного меню
             itm_file.Text = lang.File;
             itm_close.Text = lang.Exit;
@@ -440,14 +439,14 @@ namespace LCDFontMaker
                 this.Cursor = map_font.Cursor = Cursors.Cross;
                 // Enters pick mode: the next cell selected on the map becomes the duplicate
                 // partner of this position.
-                map_font.Tag = new Point((int)map_font.PosX, (int)map_font.PosY);
+                map_font.Tag = new Point(map_font.PosX, map_font.PosY);
             }
             else // если чекбокс отписали - нужно почистить адреса дублирования
             {
                 this.Cursor = map_font.Cursor = Cursors.Default;
                 map_font.SelChar.DubAddr = new Point(-1);
                 cb_dub.Text = lang.DublAddr + " ---";
-                Point dubAddr = new Point((int)map_font.PosX, (int)map_font.PosY);
+                Point dubAddr = new Point(map_font.PosX, map_font.PosY);
                 // Clears every cell that points back at this one, keeping the two-way link
                 // consistent.
                 for (int y = 0; y < 16; y++)

@@ -122,7 +122,7 @@ namespace LCDFontMaker
 		{
 		if(Directory.Exists(Application.StartupPath + "\\language"))
 			{
-			foreach(string file in new List<string>(Directory.GetFiles(Application.StartupPath + "\\language", "*.xml")))
+			foreach(string file in Directory.GetFiles(Application.StartupPath + "\\language", "*.xml"))
 				{
 				try
 					{
@@ -155,7 +155,7 @@ namespace LCDFontMaker
 		List<string> langs = new List<string>();
 		if(Directory.Exists(Application.StartupPath + "\\language"))
 			{
-			foreach(string file in new List<string>(Directory.GetFiles(Application.StartupPath + "\\language", "*.xml")))
+			foreach(string file in Directory.GetFiles(Application.StartupPath + "\\language", "*.xml"))
 				{
 				try
 					{
