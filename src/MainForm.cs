@@ -170,7 +170,7 @@ namespace LCDFontMaker
         private void bt_pageselect_Click(object sender, EventArgs e)
         {
             // вывод выбранной страницы на чтение
-            _OriginalImage = _lcd_document?.Render(pdf_render.Page, 2100, 2970, 100, 100, false); // такие размеры - чтобы был at least A4, максимальная точность
+            _OriginalImage = _lcd_document?.Render(pdf_render.Page, 2100, 2970, 100, 100, false); // такие размеры - чтобы был не меньше A4, максимальная точность
             if (_OriginalImage == null) return;
             ocr_picture_load();
             tabControl.SelectTab(tbp_image);
