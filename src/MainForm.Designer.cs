@@ -54,7 +54,7 @@ namespace LCDFontMaker
             this.tb_symbol = new System.Windows.Forms.TextBox();
             this.gb_source = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.tb_fileocr = new System.Windows.Forms.Label();
+            this.lb_fileocr = new System.Windows.Forms.Label();
             this.lb_file = new System.Windows.Forms.Label();
             this.bt_openfile = new System.Windows.Forms.Button();
             this.rb_file = new System.Windows.Forms.RadioButton();
@@ -380,7 +380,7 @@ namespace LCDFontMaker
             // 
             this.gb_source.BackColor = System.Drawing.Color.WhiteSmoke;
             this.gb_source.Controls.Add(this.label7);
-            this.gb_source.Controls.Add(this.tb_fileocr);
+            this.gb_source.Controls.Add(this.lb_fileocr);
             this.gb_source.Controls.Add(this.lb_file);
             this.gb_source.Controls.Add(this.bt_openfile);
             this.gb_source.Controls.Add(this.rb_file);
@@ -403,14 +403,14 @@ namespace LCDFontMaker
             this.label7.Size = new System.Drawing.Size(413, 2);
             this.label7.TabIndex = 66;
             // 
-            // tb_fileocr
+            // lb_fileocr
             // 
-            this.tb_fileocr.AutoEllipsis = true;
-            this.tb_fileocr.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tb_fileocr.Location = new System.Drawing.Point(9, 50);
-            this.tb_fileocr.Name = "tb_fileocr";
-            this.tb_fileocr.Size = new System.Drawing.Size(404, 16);
-            this.tb_fileocr.TabIndex = 65;
+            this.lb_fileocr.AutoEllipsis = true;
+            this.lb_fileocr.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.lb_fileocr.Location = new System.Drawing.Point(9, 50);
+            this.lb_fileocr.Name = "lb_fileocr";
+            this.lb_fileocr.Size = new System.Drawing.Size(404, 16);
+            this.lb_fileocr.TabIndex = 65;
             // 
             // lb_file
             // 
@@ -1030,7 +1030,7 @@ namespace LCDFontMaker
         private System.Windows.Forms.TextBox tb_symbol;
         private System.Windows.Forms.GroupBox gb_source;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label tb_fileocr;
+        private System.Windows.Forms.Label lb_fileocr;
         private System.Windows.Forms.Label lb_file;
         private System.Windows.Forms.Button bt_openfile;
         private System.Windows.Forms.RadioButton rb_file;

@@ -122,7 +122,7 @@ namespace LCDFontMaker
             ofDlg.Filter = lang.DialogPdfImageFilter;
             if (ofDlg.ShowDialog()!= DialogResult.OK) return;
 
-            tb_fileocr.Text = ""; // очищаем путь к фаилу распознавания
+            lb_fileocr.Text = ""; // очищаем путь к фаилу распознавания
             // определяем файл рисунок или документ
             FileStream rdr = new FileStream(ofDlg.FileName, FileMode.Open, FileAccess.Read);
             var f = new BinaryReader(rdr);
@@ -158,7 +158,7 @@ namespace LCDFontMaker
                 tabControl.SelectTab(tbp_image);
             }
             rb_ocr.Checked = true; // переходим на распознавание
-            tb_fileocr.Text = ofDlg.FileName;
+            lb_fileocr.Text = ofDlg.FileName;
         }
 
         private void tabControl_Selected(object sender, TabControlEventArgs e)

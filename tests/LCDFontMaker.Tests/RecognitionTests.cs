@@ -192,7 +192,7 @@ namespace LCDFontMaker.Tests
                 Assert.Contains("Не удалось открыть файл.", seen[0]);
                 Assert.False(form.IsDisposed);
                 Assert.True(Ui.Get<RadioButton>(form, "rb_file").Checked);
-                Assert.Equal("", Ui.Get<Label>(form, "tb_fileocr").Text);
+                Assert.Equal("", Ui.Get<Label>(form, "lb_fileocr").Text);
             }
         }
     }
